@@ -1,0 +1,544 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Linq;
+
+namespace AddWatermark
+{
+    public partial class FormMain : Form
+    {
+        public FormMain()
+        {
+            InitializeComponent();
+            
+            pictureBoxPreview.MouseWheel += PictureBoxPreview_MouseWheel;
+           
+            #region  INIZIALIZZAZIONE VARIABILI DI ATTIVITA'
+            // On first run a default config is written at once, so the file exists from then on.
+            if (System.IO.File.Exists(ApplicationToken.PathFileConfig))
+            {
+                ApplicationToken.config = Config.LoadFromFile(ApplicationToken.PathFileConfig);
+            }
+            else
+            {
+                ApplicationToken.config = new Config();
+                ApplicationToken.config.Save(ApplicationToken.PathFileConfig);
+            }
+            comboBoxPresets.ValueMember = "Nome";
+            comboBoxPresets.DisplayMember = "Nome";
+            // Cleared before the first selection so that setting SelectedIndex below does not try
+            // to save a previous preset.
+            ApplicationToken.PresetSelected = null;
+            loadComboPreset();
+            // With no presets nothing is selected and PresetSelected stays null, so the first save
+            // creates a new preset.
+            if (comboBoxPresets.Items.Count > 0)
+            {
+                comboBoxPresets.SelectedIndex = 0;
+            }
+            // Columns are defined in the designer with DataPropertyName, so automatic columns
+            // would duplicate them.
+            dataGridViewOperazioni.AutoGenerateColumns = false;
+            dataGridViewOperazioni.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            ApplicationToken.JPGControl.Visible = false;
+            ApplicationToken.JPGControl.Top = 0;
+            ApplicationToken.JPGControl.Left = 0;
+            ApplicationToken.JPGControl.Dock = DockStyle.Fill;
+            ApplicationToken.WatermarkControl.Visible = false;
+            ApplicationToken.WatermarkControl.Top = 0;
+            ApplicationToken.WatermarkControl.Left = 0;
+            ApplicationToken.WatermarkControl.Dock = DockStyle.Fill;
+            // Both editors share the same panel and fill it; visibility alone chooses which one is
+            // shown.
+            panelOperazione.Controls.Add(ApplicationToken.JPGControl);
+            panelOperazione.Controls.Add(ApplicationToken.WatermarkControl);
+            #endregion
+
+        }
+
+        private void PictureBoxPreview_MouseWheel(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void loadComboPreset()
+        {
+            comboBoxPresets.Items.Clear();
+            if (ApplicationToken.config.ListaPreset != null)
+            {
+                if (ApplicationToken.config.ListaPreset.Count > 0)
+                {
+                    foreach (Preset p in ApplicationToken.config.ListaPreset)
+                    {
+                        comboBoxPresets.Items.Add(p);
+                    }
+                }
+            }
+        }
+
+        private void SalvaPreset()
+        {
+            // An empty name is replaced so the preset still shows a readable entry in the combo.
+            if (textBoxNome.Text.Trim().Length == 0)
+            {
+                textBoxNome.Text = "Nessun Nome";
+            }
+            // A null PresetSelected means the UI holds a new preset: it is added to the config and
+            // to the combo, and selecting it in the combo then fires SelectedIndexChanged.
+            if (ApplicationToken.PresetSelected == null)
+            {
+                Preset p = new Preset();
+                p = UIToPreset(p);
+                ApplicationToken.config.ListaPreset.Add(p);
+                comboBoxPresets.Items.Add(p);
+                comboBoxPresets.SelectedItem = p;
+            }
+            else
+            {
+                //SALVO L'OPERAZIONE SELEZIONATA
+                SalvaOperazione();
+                // For an existing preset the open operation is saved into its list first, then the
+                // header fields are copied from the UI.
+                ApplicationToken.PresetSelected = UIToPreset(ApplicationToken.PresetSelected);
+            }
+            ApplicationToken.config.Save(ApplicationToken.PathFileConfig);
+        }
+
+        private void buttonSalva_Click_1(object sender, EventArgs e)
+        {
+            //SALVATAGGIO DEL PRESET
+            SalvaPreset();
+        }
+
+        private void resetUI()
+        {
+            radioButtonFileSingolo.Checked = true;
+            textBoxFileCartella.Text = "";
+            textBoxDestinazione.Text = "";
+            textBoxAggiungiAlNome.Text = "_1";
+            textBoxNome.Text = "";
+            dataGridViewOperazioni.DataSource = null;
+        }
+
+        /// <summary>
+        /// SELEZIONE DI UN PRESET DALLA COMBO
+        /// </summary>
+        private void presetToUI(Preset preset)
+        {
+            textBoxNome.Text = preset.Nome;
+            switch (preset.TipoSorgente)
+            {
+                case EnumSorgente.File:
+                    radioButtonFileSingolo.Checked = true;
+                    break;
+                case EnumSorgente.Cartella:
+                    radioButtonCartella.Checked = true;
+                    break;
+                default:
+                    radioButtonCartella.Checked = true;
+                    break;
+            }
+            textBoxFileCartella.Text = preset.Sorgente;
+            textBoxDestinazione.Text = preset.Destinazione;
+            textBoxAggiungiAlNome.Text = preset.DestinazioneAggiuntaNome;
+            caricaListaOperazioni(preset);
+        }
+
+        private void caricaListaOperazioni(Preset preset)
+        {
+            if (preset.ListaOperazioni != null)
+            {
+                // Sorting in place keeps the list order equal to Numero, which the up and down
+                // buttons depend on.
+                preset.ListaOperazioni.Sort(Operazione.CompareByNumero);
+            }
+            dataGridViewOperazioni.DataSource = preset.ListaOperazioni;
+            dataGridViewOperazioni.Refresh();
+        }
+
+        private Preset UIToPreset(Preset preset)
+        {
+            preset.Nome = textBoxNome.Text;
+            if (radioButtonCartella.Checked)
+            {
+                preset.TipoSorgente = EnumSorgente.Cartella; ;
+            }
+            if (radioButtonFileSingolo.Checked)
+            {
+                preset.TipoSorgente = EnumSorgente.File;
+            }    
+            preset.Sorgente = textBoxFileCartella.Text;
+            preset.Destinazione = textBoxDestinazione.Text;
+            preset.DestinazioneAggiuntaNome = textBoxAggiungiAlNome.Text;
+            // The grid's DataSource is the list the preset keeps, so the cast requires that it was
+            // bound to a List<Operazione> or left null.
+            preset.ListaOperazioni = (List<Operazione>)dataGridViewOperazioni.DataSource;
+
+            return preset;
+        }
+
+        private void comboBoxPresets_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The preset being left is saved before the new selection replaces it, so edits are
+            // not lost when the user switches preset.
+            if (ApplicationToken.PresetSelected != null)
+            {
+                SalvaPreset();
+            }
+            // PresetSelected must be updated before presetToUI, because SalvaPreset on a later
+            // switch writes the UI back into whatever PresetSelected holds at that moment.
+            ApplicationToken.PresetSelected = (Preset)comboBoxPresets.SelectedItem;
+            presetToUI(ApplicationToken.PresetSelected);
+
+        }
+
+        private void buttonSelSource_Click(object sender, EventArgs e)
+        {
+            if (radioButtonFileSingolo.Checked)
+            {
+                openFileDialog1.Filter = "Image Files(*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG";
+                // Emptied so that the dialog does not open on the previously chosen file.
+                openFileDialog1.FileName = ""; //AZZERO PERCHE' IN CASO DI CARTELLA TALVOLTA L'APERTURA DELLA DIR ERA SUL FILE PRECEDENTE
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    textBoxFileCartella.Text = openFileDialog1.FileName;
+                }
+            }
+            else
+            {
+                if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    textBoxFileCartella.Text = folderBrowserDialog1.SelectedPath;
+                }
+            }
+        }
+
+        private void radioButtonFileSingolo_CheckedChanged(object sender, EventArgs e)
+        {
+            // Switching between single file and folder discards the path, since a file path is not
+            // a valid folder and the reverse.
+            textBoxFileCartella.Text = "";
+        }
+
+        private void radioButtonCartella_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxFileCartella.Text = "";
+        }
+
+        private void buttonSelCartellaDest_Click(object sender, EventArgs e)
+        {
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxDestinazione.Text = folderBrowserDialog1.SelectedPath;
+            }
+        }
+
+        private void dataGridViewOperazioni_SelectionChanged(object sender, EventArgs e)
+        {
+            Operazione op = Utils.GetSelect<Operazione>(dataGridViewOperazioni);
+            if (op == null)
+            {
+                return;
+            }
+            // The operation being left is written back from its editor before the new one is
+            // loaded into it, otherwise its unsaved edits would be overwritten.
+            if (ApplicationToken.OpSelected != null)
+            {
+                ApplicationToken.OpSelected = ApplicationToken.UIToOperazione(ApplicationToken.OpSelected);
+            }
+            ApplicationToken.OpSelected = op;
+            ApplicationToken.OperazioneToUI(op);
+
+            // Only one editor is visible at a time; SalvaOperazione relies on which one is visible
+            // to decide the type of a new operation.
+            if (op is Watermark)
+            {
+                ApplicationToken.WatermarkControl.Visible = true;
+                ApplicationToken.JPGControl.Visible = false;
+            }
+            if (op is JPG)
+            {
+                ApplicationToken.WatermarkControl.Visible = false;
+                ApplicationToken.JPGControl.Visible = true;
+            }
+        }
+
+        private void SalvaOperazione()
+        {
+            int i = 0;
+            if (ApplicationToken.OpSelected == null)
+            {
+                if (ApplicationToken.WatermarkControl.Visible)
+                {
+                    ApplicationToken.OpSelected = new Watermark();
+
+                }
+                else
+                {
+                    ApplicationToken.OpSelected = new JPG();
+                }
+                ApplicationToken.OperazioneToUI(ApplicationToken.OpSelected);
+                /*                   
+                 IMPOSTO L'ORDINE DI ESECUZIONE
+                 1)CASO 1: PRESET NUOVO E' LA PRIMA OPERAZIONE DA INSERIRE
+                 2)CASO 2: PRESET ESIST. E' LA PRIMA OPERAZIONE DA INSERIRE
+                 3)CASO 3: PRESET ESIST. E' LA N-ESIMA OPERAZIONE DA INSERIRE
+                 * */
+                if (ApplicationToken.PresetSelected == null)
+                {
+                    if (dataGridViewOperazioni.DataSource == null)
+                    {
+                        List<Operazione> newListaOp = new List<Operazione>();
+                        ApplicationToken.OpSelected.Numero = 1;
+                        newListaOp.Add(ApplicationToken.OpSelected);
+                        dataGridViewOperazioni.DataSource = newListaOp;
+                    }
+                    else
+                    {
+                        List<Operazione> listaOp = (List<Operazione>)dataGridViewOperazioni.DataSource;
+                        // The new operation goes last: one above the highest existing Numero, so
+                        // with 1, 2, 5 it gets 6. Max is only reached when the list is non-empty,
+                        // because an empty grid still has a null DataSource here.
+                        i = listaOp.Max(op => op.Numero);
+                        ApplicationToken.OpSelected.Numero = i + 1;
+                        listaOp.Add(ApplicationToken.OpSelected);
+                    }
+                }
+                else
+                {
+                    if (ApplicationToken.PresetSelected.ListaOperazioni.Count == 0)
+                    {
+                        i = 0;
+                    }
+                    else
+                    {
+                        // Max throws on an empty sequence, hence the Count check above that starts
+                        // numbering at 1.
+                        i = ApplicationToken.PresetSelected.ListaOperazioni.Max(op => op.Numero);
+                    }
+                    ApplicationToken.OpSelected.Numero = i + 1;
+                    ApplicationToken.PresetSelected.ListaOperazioni.Add(ApplicationToken.OpSelected);
+                }
+            }
+            ApplicationToken.UIToOperazione(ApplicationToken.OpSelected);
+            // Setting DataSource to null first forces the grid to rebind; assigning the same list
+            // again would not show the added row.
+            dataGridViewOperazioni.DataSource = null;
+            // This binds the list of the selected preset, so on this path PresetSelected must not
+            // be null.
+            dataGridViewOperazioni.DataSource = ApplicationToken.PresetSelected.ListaOperazioni;
+        }
+
+        private void buttonEsegui_Click(object sender, EventArgs e)
+        {
+            SalvaPreset();
+            ApplicationToken.PresetSelected.Esegui();
+            Utils.InfoMessage("Elaborazione terminata", "");
+
+        }
+
+        private void linkLabelAddWatermark_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            InputBox form = new InputBox();
+            form.Description = "Inserire il nome del watermark";
+            if (form.ShowDialog() == DialogResult.OK)
+            {
+                if (form.InsertedValue.Length > 0)
+                {
+                    Watermark op = new Watermark();
+                    op.Nome = form.InsertedValue;
+                    if (dataGridViewOperazioni.DataSource == null)
+                    {
+                        List<Operazione> listaOp = new List<Operazione>();
+                        op.Numero = 1;
+                        listaOp.Add(op);
+                        dataGridViewOperazioni.DataSource = listaOp;
+                    }
+                    else
+                    {
+                        int i = 0;
+                        List<Operazione> listaOp = (List<Operazione>)dataGridViewOperazioni.DataSource;
+                        i = listaOp.Max(o => o.Numero);
+                        op.Numero = i + 1;
+                        listaOp.Add(op);
+                        // Rebinding to the same list object needs the null step first, or the grid
+                        // keeps showing the old rows.
+                        dataGridViewOperazioni.DataSource = null;
+                        dataGridViewOperazioni.DataSource = listaOp;
+                    }
+                    // Selecting only the new row fires SelectionChanged, which loads that
+                    // operation into its editor.
+                    foreach (DataGridViewRow row in dataGridViewOperazioni.Rows)
+                    {
+                        if (row.DataBoundItem == op)
+                        {
+                            row.Selected = true;
+                        }
+                        else
+                        {
+                            row.Selected = false;
+                        }
+                    }
+                }
+            }
+        }
+
+        private void linkLabelAddJPG_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            InputBox form = new InputBox();
+            form.Description = "Inserire il nome della configurazione JPG";
+            if (form.ShowDialog() == DialogResult.OK)
+            {
+                if (form.InsertedValue.Length > 0)
+                {
+                    JPG op = new JPG();
+                    op.Nome = form.InsertedValue;
+                    if (dataGridViewOperazioni.DataSource == null)
+                    {
+                        List<Operazione> listaOp = new List<Operazione>();
+                        op.Numero = 1;
+                        listaOp.Add(op);
+                        dataGridViewOperazioni.DataSource = listaOp;
+                    }
+                    else
+                    {
+                        int i = 0;
+                        List<Operazione> listaOp = (List<Operazione>)dataGridViewOperazioni.DataSource;
+                        i = listaOp.Max(o => o.Numero);
+                        op.Numero = i + 1;
+                        listaOp.Add(op);
+                        dataGridViewOperazioni.DataSource = null;
+                        dataGridViewOperazioni.DataSource = listaOp;
+                    }
+                    foreach (DataGridViewRow row in dataGridViewOperazioni.Rows)
+                    {
+                        if (row.DataBoundItem == op)
+                        {
+                            row.Selected = true;
+                        }
+                        else
+                        {
+                            row.Selected = false;
+                        }
+                    }
+                }
+            }
+        }
+
+        private void linkLabelNuovoPreset_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            resetUI();
+            // Clearing both selections makes the next SalvaPreset add a new preset instead of
+            // overwriting the one shown before.
+            ApplicationToken.PresetSelected = null;
+            ApplicationToken.OpSelected = null;
+        }
+
+        private void buttonSu_Click(object sender, EventArgs e)
+        {
+            if (ApplicationToken.OpSelected == null)
+            {
+                return;
+            }
+            /*CASE 1: SE QUELLO SELEZIONATO è OPERAZIONE NUMERO 1 NON FACCIO NULLA*/
+            if (ApplicationToken.OpSelected.Numero == 1)
+            {
+                return;
+            }
+            // Assumes the numbering has no gaps: the operation moved up must have exactly Numero -
+            // 1. After a deletion (for example 1, 3) no such operation exists and First throws.
+            Operazione opScambio = (ApplicationToken.PresetSelected.ListaOperazioni.Where(ord => ord.Numero == ApplicationToken.OpSelected.Numero - 1)).First();
+            ApplicationToken.OpSelected.Numero = opScambio.Numero;
+            // Swap of adjacent numbers: if the selected one was 3 and the one above was 2, the
+            // selected becomes 2 and the other becomes 3.
+            opScambio.Numero = opScambio.Numero + 1;
+            // Re-sorting and rebinding is what moves the row in the grid; changing Numero alone
+            // does not reorder the list.
+            caricaListaOperazioni(ApplicationToken.PresetSelected);
+        }
+
+        private void buttonGiu_Click(object sender, EventArgs e)
+        {
+            if (ApplicationToken.OpSelected == null)
+            {
+                return;
+            }
+            // Takes the first operation in list order whose Numero is higher, which is the next
+            // one down only because caricaListaOperazioni keeps the list sorted by Numero; the two
+            // numbers are then swapped, so gaps in the numbering survive.
+            Operazione opScambio = (ApplicationToken.PresetSelected.ListaOperazioni.Where(ord => ord.Numero > ApplicationToken.OpSelected.Numero)).FirstOrDefault();
+            if (opScambio == null)
+            {
+                return;
+            }
+            int appoggio = ApplicationToken.OpSelected.Numero;
+            ApplicationToken.OpSelected.Numero = opScambio.Numero;
+            opScambio.Numero = appoggio;
+            caricaListaOperazioni(ApplicationToken.PresetSelected);
+        }
+
+        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Closing the window saves the current preset and the config file.
+            SalvaPreset();
+        }
+
+        private void esciToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SalvaPreset();
+            Application.Exit();
+        }
+
+        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            FormAbout FormAbout = new FormAbout();
+            FormAbout.ShowDialog();
+        }
+
+        private void buttonElimina_Click(object sender, EventArgs e)
+        {
+            if (ApplicationToken.OpSelected != null)
+            {
+                List<Operazione> lista = ApplicationToken.PresetSelected.ListaOperazioni;
+                if (lista != null)
+                {
+                    lista.Remove(ApplicationToken.OpSelected);
+                    dataGridViewOperazioni.DataSource = null;
+                    dataGridViewOperazioni.Refresh();
+                    dataGridViewOperazioni.DataSource = lista;
+                    // After a removal the first remaining row becomes the selected operation; with
+                    // an empty list the selection is cleared so later moves and deletes return
+                    // early.
+                    if (dataGridViewOperazioni.Rows.Count > 0)
+                    {
+                        dataGridViewOperazioni.Rows[0].Selected = true;
+                        ApplicationToken.OpSelected = (Operazione)dataGridViewOperazioni.Rows[0].DataBoundItem;
+                    }
+                    else
+                    {
+                        ApplicationToken.OpSelected = null;
+                    }
+                    dataGridViewOperazioni.Refresh();
+                }
+            }
+        }
+
+        private void linkLabelAggiornaPreview_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            SalvaPreset();
+            if (ApplicationToken.PresetSelected != null)
+            {
+                List<String> listaFileSorgenti = ApplicationToken.PresetSelected.RecuperoFileSorgenti();
+                // Random.Next excludes the upper bound, so the index is always within the list, as
+                // long as the list holds at least one file.
+                String f = listaFileSorgenti[new Random().Next(0, listaFileSorgenti.Count)];
+                ElaborationImage elb = ApplicationToken.PresetSelected.EseguiOperazioni(f);
+                pictureBoxPreview.Image = elb.ImageOut;
+            }
+            else
+            {
+                pictureBoxPreview.Image = null;
+            }
+        }
+    }
+}
