@@ -152,6 +152,8 @@ namespace AddWatermark
                 // buttons depend on.
                 preset.ListaOperazioni.Sort(Operazione.CompareByNumero);
             }
+            // Rebinding through null raises SelectionChanged, which writes the open step back.
+            dataGridViewOperazioni.DataSource = null;
             dataGridViewOperazioni.DataSource = preset.ListaOperazioni;
             dataGridViewOperazioni.Refresh();
         }
