@@ -30,6 +30,7 @@ namespace AddWatermark
         private System.Windows.Forms.Panel panelOperazione;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button buttonEsegui;
+        private System.Windows.Forms.Button buttonSalva;
         private System.Windows.Forms.LinkLabel linkLabelAddWatermark;
         private System.Windows.Forms.LinkLabel linkLabelAddJPG;
         private System.Windows.Forms.LinkLabel linkLabelNuovoPreset;
@@ -109,6 +110,7 @@ namespace AddWatermark
 			this.linkLabelEliminaPreset = new System.Windows.Forms.LinkLabel();
 			this.linkLabelNuovoPreset = new System.Windows.Forms.LinkLabel();
 			this.buttonEsegui = new System.Windows.Forms.Button();
+			this.buttonSalva = new System.Windows.Forms.Button();
 			this.pictureBoxPreview = new System.Windows.Forms.PictureBox();
 			this.menuStripMain = new System.Windows.Forms.MenuStrip();
 			this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -415,6 +417,7 @@ namespace AddWatermark
 			this.groupBoxTestataPreset.Controls.Add(this.linkLabelEliminaPreset);
 			this.groupBoxTestataPreset.Controls.Add(this.linkLabelNuovoPreset);
 			this.groupBoxTestataPreset.Controls.Add(this.buttonEsegui);
+			this.groupBoxTestataPreset.Controls.Add(this.buttonSalva);
 			this.groupBoxTestataPreset.Controls.Add(this.label1);
 			this.groupBoxTestataPreset.Controls.Add(this.textBoxNome);
 			this.groupBoxTestataPreset.Controls.Add(this.comboBoxPresets);
@@ -449,6 +452,7 @@ namespace AddWatermark
 			this.linkLabelEliminaPreset.TabIndex = 24;
 			this.linkLabelEliminaPreset.TabStop = true;
 			this.linkLabelEliminaPreset.Text = "Elimina";
+			this.linkLabelEliminaPreset.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelEliminaPreset_LinkClicked);
 			// 
 			// linkLabelNuovoPreset
 			// 
@@ -474,6 +478,17 @@ namespace AddWatermark
 			this.buttonEsegui.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.buttonEsegui.UseVisualStyleBackColor = true;
 			this.buttonEsegui.Click += new System.EventHandler(this.buttonEsegui_Click);
+			// 
+			// buttonSalva
+			// 
+			this.buttonSalva.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.buttonSalva.Location = new System.Drawing.Point(498, 96);
+			this.buttonSalva.Name = "buttonSalva";
+			this.buttonSalva.Size = new System.Drawing.Size(179, 25);
+			this.buttonSalva.TabIndex = 25;
+			this.buttonSalva.Text = "Salva";
+			this.buttonSalva.UseVisualStyleBackColor = true;
+			this.buttonSalva.Click += new System.EventHandler(this.buttonSalva_Click_1);
 			// 
 			// pictureBoxPreview
 			// 

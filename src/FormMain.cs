@@ -172,15 +172,20 @@ namespace AddWatermark
             preset.Sorgente = textBoxFileCartella.Text;
             preset.Destinazione = textBoxDestinazione.Text;
             preset.DestinazioneAggiuntaNome = textBoxAggiungiAlNome.Text;
-            // The grid's DataSource is the list the preset keeps, so the cast requires that it was
-            // bound to a List<Operazione> or left null.
-            preset.ListaOperazioni = (List<Operazione>)dataGridViewOperazioni.DataSource;
+            // The grid's DataSource is the list the preset keeps; an empty grid (null) keeps the
+            // preset's own list.
+            preset.ListaOperazioni = (List<Operazione>)dataGridViewOperazioni.DataSource ?? preset.ListaOperazioni;
 
             return preset;
         }
 
         private void comboBoxPresets_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Removing the preset shown (Elimina) leaves no selection, with nothing to save or show.
+            if (comboBoxPresets.SelectedItem == null)
+            {
+                return;
+            }
             // The preset being left is saved before the new selection replaces it, so edits are
             // not lost when the user switches preset.
             if (ApplicationToken.PresetSelected != null)
@@ -360,7 +365,8 @@ namespace AddWatermark
                     {
                         int i = 0;
                         List<Operazione> listaOp = (List<Operazione>)dataGridViewOperazioni.DataSource;
-                        i = listaOp.Max(o => o.Numero);
+                        // A preset with no steps binds an empty list, where Max would throw.
+                        i = listaOp.Count == 0 ? 0 : listaOp.Max(o => o.Numero);
                         op.Numero = i + 1;
                         listaOp.Add(op);
                         // Rebinding to the same list object needs the null step first, or the grid
@@ -406,7 +412,8 @@ namespace AddWatermark
                     {
                         int i = 0;
                         List<Operazione> listaOp = (List<Operazione>)dataGridViewOperazioni.DataSource;
-                        i = listaOp.Max(o => o.Numero);
+                        // A preset with no steps binds an empty list, where Max would throw.
+                        i = listaOp.Count == 0 ? 0 : listaOp.Max(o => o.Numero);
                         op.Numero = i + 1;
                         listaOp.Add(op);
                         dataGridViewOperazioni.DataSource = null;
@@ -436,6 +443,29 @@ namespace AddWatermark
             ApplicationToken.OpSelected = null;
         }
 
+        private void linkLabelEliminaPreset_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Preset preset = ApplicationToken.PresetSelected;
+            if (preset == null)
+            {
+                return;
+            }
+            ApplicationToken.config.ListaPreset.Remove(preset);
+            ApplicationToken.config.Save(ApplicationToken.PathFileConfig);
+            // Cleared before the combo changes, so that no save writes the deleted preset back.
+            ApplicationToken.PresetSelected = null;
+            ApplicationToken.OpSelected = null;
+            comboBoxPresets.Items.Remove(preset);
+            if (comboBoxPresets.Items.Count > 0)
+            {
+                comboBoxPresets.SelectedIndex = 0;
+            }
+            else
+            {
+                resetUI();
+            }
+        }
+
         private void buttonSu_Click(object sender, EventArgs e)
         {
             if (ApplicationToken.OpSelected == null)
@@ -447,13 +477,17 @@ namespace AddWatermark
             {
                 return;
             }
-            // Assumes the numbering has no gaps: the operation moved up must have exactly Numero -
-            // 1. After a deletion (for example 1, 3) no such operation exists and First throws.
-            Operazione opScambio = (ApplicationToken.PresetSelected.ListaOperazioni.Where(ord => ord.Numero == ApplicationToken.OpSelected.Numero - 1)).First();
+            // Takes the last operation in list order whose Numero is lower, the next one up in the
+            // sorted list, and swaps the two numbers, so gaps in the numbering survive: with steps
+            // 1 and 3, moving 3 up makes it 1 and the other 3.
+            Operazione opScambio = (ApplicationToken.PresetSelected.ListaOperazioni.Where(ord => ord.Numero < ApplicationToken.OpSelected.Numero)).LastOrDefault();
+            if (opScambio == null)
+            {
+                return;
+            }
+            int appoggio = ApplicationToken.OpSelected.Numero;
             ApplicationToken.OpSelected.Numero = opScambio.Numero;
-            // Swap of adjacent numbers: if the selected one was 3 and the one above was 2, the
-            // selected becomes 2 and the other becomes 3.
-            opScambio.Numero = opScambio.Numero + 1;
+            opScambio.Numero = appoggio;
             // Re-sorting and rebinding is what moves the row in the grid; changing Numero alone
             // does not reorder the list.
             caricaListaOperazioni(ApplicationToken.PresetSelected);

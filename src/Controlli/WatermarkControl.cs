@@ -208,12 +208,10 @@ namespace AddWatermark.Controlli
 			this.textBoxOffsetX.Text = watermark.OffsetX.ToString();
 			this.textBoxOffsetY.Text = watermark.OffsetY.ToString();
 			this.textBoxPercentuale.Text = watermark.Percentuale.ToString();
-			// Percentuale must lie within the track bar's 0..100 range, or assigning Value throws
-			// before the remaining fields are loaded.
-			this.trackBarPercentuale.Value = watermark.Percentuale;
+			// The bar is limited to its range as TextChanged limits it; the text keeps the value.
+			this.trackBarPercentuale.Value = Math.Max(this.trackBarPercentuale.Minimum, Math.Min(this.trackBarPercentuale.Maximum, watermark.Percentuale));
 			this.textBoxOpacita.Text = watermark.Opacita.ToString();
-			// Opacita has the same 0..100 precondition as Percentuale.
-			this.trackBarOpacita.Value = watermark.Opacita;
+			this.trackBarOpacita.Value = Math.Max(this.trackBarOpacita.Minimum, Math.Min(this.trackBarOpacita.Maximum, watermark.Opacita));
 
 			if (watermark.AbilitaBW)
 			{
