@@ -59,6 +59,11 @@ namespace AddWatermark
 
         private void PictureBoxPreview_MouseWheel(object sender, MouseEventArgs e)
         {
+            // Each notch forward enlarges the preview by a quarter, each notch back shrinks it; the
+            // panel scrolls once the preview outgrows it.
+            double fattore = Math.Pow(1.25, e.Delta / 120.0);
+            pictureBoxPreview.Dock = DockStyle.None;
+            pictureBoxPreview.Size = new Size((int)Math.Ceiling(pictureBoxPreview.Width * fattore), (int)Math.Ceiling(pictureBoxPreview.Height * fattore));
         }
 
         private void loadComboPreset()

@@ -284,7 +284,14 @@ namespace AddWatermark
                 wtmInUso = (Image)this.ChangeOpacity(wtmInUso, opacity);
             }
 
-            // Sources with an indexed pixel format make this throw.
+            // No Graphics can be made on an indexed image (GIF, palette PNG or BMP): the logo is
+            // drawn on a non-indexed copy, which replaces the source image.
+            if ((imgInput.ImageOut.PixelFormat & PixelFormat.Indexed) != 0)
+            {
+                Image indicizzata = imgInput.ImageOut;
+                imgInput.ImageOut = new Bitmap(indicizzata);
+                indicizzata.Dispose();
+            }
             Graphics graphicsOutput = Graphics.FromImage(imgInput.ImageOut);
 
             //disegno watermark su immagine sorgente
