@@ -146,20 +146,20 @@ namespace AddWatermark
             textBoxFileCartella.Text = preset.Sorgente;
             textBoxDestinazione.Text = preset.Destinazione;
             textBoxAggiungiAlNome.Text = preset.DestinazioneAggiuntaNome;
-            caricaListaOperazioni(preset);
+            caricaListaOperazioni(preset.ListaOperazioni);
         }
 
-        private void caricaListaOperazioni(Preset preset)
+        private void caricaListaOperazioni(List<Operazione> listaOperazioni)
         {
-            if (preset.ListaOperazioni != null)
+            if (listaOperazioni != null)
             {
                 // Sorting in place keeps the list order equal to Numero, which the up and down
                 // buttons depend on.
-                preset.ListaOperazioni.Sort(Operazione.CompareByNumero);
+                listaOperazioni.Sort(Operazione.CompareByNumero);
             }
             // Rebinding through null raises SelectionChanged, which writes the open step back.
             dataGridViewOperazioni.DataSource = null;
-            dataGridViewOperazioni.DataSource = preset.ListaOperazioni;
+            dataGridViewOperazioni.DataSource = listaOperazioni;
             dataGridViewOperazioni.Refresh();
         }
 
@@ -482,10 +482,12 @@ namespace AddWatermark
             {
                 return;
             }
+            // The steps shown are the grid's list, which a new preset not saved yet also has.
+            List<Operazione> lista = (List<Operazione>)dataGridViewOperazioni.DataSource;
             // Takes the last operation in list order whose Numero is lower, the next one up in the
             // sorted list, and swaps the two numbers, so gaps in the numbering survive: with steps
             // 1 and 3, moving 3 up makes it 1 and the other 3.
-            Operazione opScambio = (ApplicationToken.PresetSelected.ListaOperazioni.Where(ord => ord.Numero < ApplicationToken.OpSelected.Numero)).LastOrDefault();
+            Operazione opScambio = (lista.Where(ord => ord.Numero < ApplicationToken.OpSelected.Numero)).LastOrDefault();
             if (opScambio == null)
             {
                 return;
@@ -495,7 +497,7 @@ namespace AddWatermark
             opScambio.Numero = appoggio;
             // Re-sorting and rebinding is what moves the row in the grid; changing Numero alone
             // does not reorder the list.
-            caricaListaOperazioni(ApplicationToken.PresetSelected);
+            caricaListaOperazioni(lista);
         }
 
         private void buttonGiu_Click(object sender, EventArgs e)
@@ -507,7 +509,8 @@ namespace AddWatermark
             // Takes the first operation in list order whose Numero is higher, which is the next
             // one down only because caricaListaOperazioni keeps the list sorted by Numero; the two
             // numbers are then swapped, so gaps in the numbering survive.
-            Operazione opScambio = (ApplicationToken.PresetSelected.ListaOperazioni.Where(ord => ord.Numero > ApplicationToken.OpSelected.Numero)).FirstOrDefault();
+            List<Operazione> lista = (List<Operazione>)dataGridViewOperazioni.DataSource;
+            Operazione opScambio = (lista.Where(ord => ord.Numero > ApplicationToken.OpSelected.Numero)).FirstOrDefault();
             if (opScambio == null)
             {
                 return;
@@ -515,7 +518,7 @@ namespace AddWatermark
             int appoggio = ApplicationToken.OpSelected.Numero;
             ApplicationToken.OpSelected.Numero = opScambio.Numero;
             opScambio.Numero = appoggio;
-            caricaListaOperazioni(ApplicationToken.PresetSelected);
+            caricaListaOperazioni(lista);
         }
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -540,7 +543,7 @@ namespace AddWatermark
         {
             if (ApplicationToken.OpSelected != null)
             {
-                List<Operazione> lista = ApplicationToken.PresetSelected.ListaOperazioni;
+                List<Operazione> lista = (List<Operazione>)dataGridViewOperazioni.DataSource;
                 if (lista != null)
                 {
                     lista.Remove(ApplicationToken.OpSelected);

@@ -106,6 +106,28 @@ namespace AddWatermark.Tests
         }
 
         [Fact]
+        public void PassiDiUnPresetNonSalvatoSiSpostanoESiEliminano()
+        {
+            Aiuto.NuovaCartella();
+            FormMain form = Aiuto.ApriForm();
+            Aiuto.Nome("A");
+            Aiuto.Clic(form, "linkLabelAddWatermark");
+            Aiuto.Nome("B");
+            Aiuto.Clic(form, "linkLabelAddJPG");
+            DataGridView griglia = Aiuto.Trova<DataGridView>(form, "dataGridViewOperazioni");
+            Seleziona(griglia, 1);
+            Aiuto.Clic(form, "buttonSu");
+            Assert.Equal(new[] { "B", "A" }, griglia.Rows.Cast<DataGridViewRow>().Select(r => ((Operazione)r.DataBoundItem).Nome));
+            Seleziona(griglia, 0);
+            Aiuto.Clic(form, "buttonGiu");
+            Assert.Equal(new[] { "A", "B" }, griglia.Rows.Cast<DataGridViewRow>().Select(r => ((Operazione)r.DataBoundItem).Nome));
+            Seleziona(griglia, 0);
+            Aiuto.Clic(form, "buttonElimina");
+            form.Close();
+            Assert.Equal("B", Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single().ListaOperazioni.Single().Nome);
+        }
+
+        [Fact]
         public void ValoriOltreLaBarraSiRivedonoSenzaErrori()
         {
             Aiuto.NuovaCartella();
