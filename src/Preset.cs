@@ -172,9 +172,15 @@ namespace AddWatermark
                 }
                 else
                 {
-                    // Without a codec step, the source extension is kept.
+                    // Without a codec step, the source extension and format are kept. The format is
+                    // read from the source file, because the copy that Watermark draws on for an
+                    // indexed source (GIF, palette PNG or BMP) has none of its own and Save would
+                    // write it as PNG.
                     pathOut += Path.GetExtension(file);
-                    imgInput.ImageOut.Save(pathOut);
+                    using (Image sorgente = Image.FromFile(file))
+                    {
+                        imgInput.ImageOut.Save(pathOut, sorgente.RawFormat);
+                    }
                     imgInput.ImageOut.Dispose();
                 }
 

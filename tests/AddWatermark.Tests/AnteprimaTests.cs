@@ -14,6 +14,7 @@ namespace AddWatermark.Tests
             string sorgenti = Directory.CreateDirectory(Path.Combine(cartella, "sorgenti")).FullName;
             Aiuto.Immagine(Path.Combine(sorgenti, "anim.gif"), 200, 100, Color.White, ImageFormat.Gif);
             Aiuto.Immagine(Path.Combine(sorgenti, "foto.jpg"), 200, 100, Color.White, ImageFormat.Jpeg);
+            Aiuto.Immagine(Path.Combine(sorgenti, "chiaro.png"), 200, 100, Color.White, ImageFormat.Png);
             Aiuto.Immagine(Path.Combine(cartella, "nero.png"), 40, 20, Color.Black, ImageFormat.Png);
             return sorgenti;
         }
@@ -33,10 +34,11 @@ namespace AddWatermark.Tests
             preset.ListaOperazioni.Add(new JPG { Numero = 2, QualitaImgDest = 90 });
             preset.DestinazioneAggiuntaNome = "_j";
             preset.Esegui();
-            foreach (string nome in new[] { "anim_s.gif", "foto_s.jpg", "anim_j.JPG", "foto_j.JPG" })
+            foreach (string nome in new[] { "anim_s.gif", "foto_s.jpg", "chiaro_s.png", "anim_j.JPG", "foto_j.JPG", "chiaro_j.JPG" })
             {
                 using (Bitmap bmp = new Bitmap(Path.Combine(uscita, nome)))
                 {
+                    Assert.Equal(nome.EndsWith(".gif") ? ImageFormat.Gif : nome.EndsWith(".png") ? ImageFormat.Png : ImageFormat.Jpeg, bmp.RawFormat);
                     Assert.Equal(new Size(200, 100), bmp.Size);
                     Assert.True(bmp.GetPixel(180, 90).GetBrightness() < 0.2, nome);
                     Assert.True(bmp.GetPixel(20, 20).GetBrightness() > 0.8, nome);
