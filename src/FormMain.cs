@@ -547,6 +547,9 @@ namespace AddWatermark
                 if (lista != null)
                 {
                     lista.Remove(ApplicationToken.OpSelected);
+                    // A List<T> raises no change events: the binding's position is brought back
+                    // inside the shorter list before the grid is bound to it again.
+                    ((CurrencyManager)dataGridViewOperazioni.BindingContext[lista]).Refresh();
                     dataGridViewOperazioni.DataSource = null;
                     dataGridViewOperazioni.Refresh();
                     dataGridViewOperazioni.DataSource = lista;

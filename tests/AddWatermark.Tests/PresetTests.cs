@@ -11,8 +11,7 @@ namespace AddWatermark.Tests
     {
         static void Seleziona(DataGridView griglia, int riga)
         {
-            griglia.ClearSelection();
-            griglia.Rows[riga].Selected = true;
+            griglia.CurrentCell = griglia.Rows[riga].Cells[0];
             Application.DoEvents();
         }
 
@@ -121,10 +120,10 @@ namespace AddWatermark.Tests
             Seleziona(griglia, 0);
             Aiuto.Clic(form, "buttonGiu");
             Assert.Equal(new[] { "A", "B" }, griglia.Rows.Cast<DataGridViewRow>().Select(r => ((Operazione)r.DataBoundItem).Nome));
-            Seleziona(griglia, 0);
+            Seleziona(griglia, 1);
             Aiuto.Clic(form, "buttonElimina");
             form.Close();
-            Assert.Equal("B", Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single().ListaOperazioni.Single().Nome);
+            Assert.Equal("A", Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single().ListaOperazioni.Single().Nome);
         }
 
         [Fact]
