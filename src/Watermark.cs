@@ -227,6 +227,7 @@ namespace AddWatermark
             0, 0, img.Width, img.Height, GraphicsUnit.Pixel, imgAttribute);
 
             graphics.Dispose();
+            imgAttribute.Dispose();
             return bmp;
         }
 
@@ -244,7 +245,7 @@ namespace AddWatermark
             // between the two logos.
             wtmBlack = Image.FromFile(this.WatermarkBlack);
 
-            if (this.AbilitaBW && this.WatermarkWhite.Length > 0)
+            if (this.AbilitaBW && !string.IsNullOrEmpty(this.WatermarkWhite))
             {
                 wtmWhite = Image.FromFile(this.WatermarkWhite);
             }
@@ -259,8 +260,10 @@ namespace AddWatermark
             {
                 // The area is sampled where the black logo would go. Example: a mean of (30,30,30)
                 // gives 51, so with SogliaBW 100 the white logo is used. Size and position are
-                // then recomputed from the white logo's ratio.
-                if (this.getBlackDistance(imgInput.ImageOut, x, y, width, height) <= this.SogliaBW)
+                // then recomputed from the white logo's ratio. Only the part of the area inside the
+                // image is sampled.
+                Rectangle area = Rectangle.Intersect(new Rectangle(x, y, width, height), new Rectangle(0, 0, imgInput.ImageOut.Width, imgInput.ImageOut.Height));
+                if (this.getBlackDistance(imgInput.ImageOut, area.X, area.Y, area.Width, area.Height) <= this.SogliaBW)
                 {
                     aspectrate = this.calculateAspectRate(wtmWhite);
                     this.calculateWtmDim(imgInput.ImageOut, aspectrate, out width, out height);
@@ -297,6 +300,16 @@ namespace AddWatermark
             //disegno watermark su immagine sorgente
             graphicsOutput.DrawImage(wtmInUso, x, y, width, height);
             graphicsOutput.Dispose();
+            // The logos and the opacity copy are released, so the logo files are not kept open.
+            if (wtmInUso != wtmBlack && wtmInUso != wtmWhite)
+            {
+                wtmInUso.Dispose();
+            }
+            wtmBlack.Dispose();
+            if (wtmWhite != null)
+            {
+                wtmWhite.Dispose();
+            }
 
             // ImageOut is drawn on in place, and the same object is returned.
             return imgInput;

@@ -82,6 +82,20 @@ namespace AddWatermark.Tests
             {
                 Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(170, 85).ToArgb());
             }
+            // A logo wider than the image is sampled only where it covers it.
+            wtm.SogliaBW = 219;
+            wtm.Percentuale = 150;
+            using (Bitmap bmp = Timbra(wtm, grigio))
+            {
+                Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(100, 50).ToArgb());
+            }
+            // With no white logo given, the black one stays.
+            wtm.Percentuale = 25;
+            wtm.WatermarkWhite = null;
+            using (Bitmap bmp = Timbra(wtm, grigio))
+            {
+                Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(170, 85).ToArgb());
+            }
             wtm.AbilitaBW = false;
             using (Bitmap bmp = Timbra(wtm, Color.Black))
             {
