@@ -278,7 +278,8 @@ namespace AddWatermark
         private void SalvaOperazione()
         {
             int i = 0;
-            if (ApplicationToken.OpSelected == null)
+            // With no step selected, a new step is made only from an editor that is shown.
+            if (ApplicationToken.OpSelected == null && (ApplicationToken.WatermarkControl.Visible || ApplicationToken.JPGControl.Visible))
             {
                 if (ApplicationToken.WatermarkControl.Visible)
                 {
@@ -289,7 +290,6 @@ namespace AddWatermark
                 {
                     ApplicationToken.OpSelected = new JPG();
                 }
-                ApplicationToken.OperazioneToUI(ApplicationToken.OpSelected);
                 /*                   
                  IMPOSTO L'ORDINE DI ESECUZIONE
                  1)CASO 1: PRESET NUOVO E' LA PRIMA OPERAZIONE DA INSERIRE
@@ -446,6 +446,9 @@ namespace AddWatermark
             // overwriting the one shown before.
             ApplicationToken.PresetSelected = null;
             ApplicationToken.OpSelected = null;
+            // With no step selected no editor is shown, so a save makes no step from it.
+            ApplicationToken.WatermarkControl.Visible = false;
+            ApplicationToken.JPGControl.Visible = false;
         }
 
         private void linkLabelEliminaPreset_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -460,6 +463,8 @@ namespace AddWatermark
             // Cleared before the combo changes, so that no save writes the deleted preset back.
             ApplicationToken.PresetSelected = null;
             ApplicationToken.OpSelected = null;
+            ApplicationToken.WatermarkControl.Visible = false;
+            ApplicationToken.JPGControl.Visible = false;
             comboBoxPresets.Items.Remove(preset);
             if (comboBoxPresets.Items.Count > 0)
             {
@@ -554,8 +559,8 @@ namespace AddWatermark
                     dataGridViewOperazioni.Refresh();
                     dataGridViewOperazioni.DataSource = lista;
                     // After a removal the first remaining row becomes the selected operation; with
-                    // an empty list the selection is cleared so later moves and deletes return
-                    // early.
+                    // an empty list the selection is cleared and no editor is shown, so later
+                    // moves and deletes return early and a save makes no step.
                     if (dataGridViewOperazioni.Rows.Count > 0)
                     {
                         dataGridViewOperazioni.Rows[0].Selected = true;
@@ -564,6 +569,8 @@ namespace AddWatermark
                     else
                     {
                         ApplicationToken.OpSelected = null;
+                        ApplicationToken.WatermarkControl.Visible = false;
+                        ApplicationToken.JPGControl.Visible = false;
                     }
                     dataGridViewOperazioni.Refresh();
                 }
@@ -576,6 +583,12 @@ namespace AddWatermark
             if (ApplicationToken.PresetSelected != null)
             {
                 List<String> listaFileSorgenti = ApplicationToken.PresetSelected.RecuperoFileSorgenti();
+                // A folder with no images leaves nothing to show.
+                if (listaFileSorgenti.Count == 0)
+                {
+                    pictureBoxPreview.Image = null;
+                    return;
+                }
                 // Random.Next excludes the upper bound, so the index is always within the list, as
                 // long as the list holds at least one file.
                 String f = listaFileSorgenti[new Random().Next(0, listaFileSorgenti.Count)];

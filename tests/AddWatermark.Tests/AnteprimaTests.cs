@@ -52,6 +52,13 @@ namespace AddWatermark.Tests
             string cartella = Aiuto.NuovaCartella();
             string sorgenti = Sorgenti(cartella);
             FormMain form = Aiuto.ApriForm();
+            PictureBox anteprima = Aiuto.Trova<PictureBox>(form, "pictureBoxPreview");
+            // A folder with no images shows no preview.
+            Aiuto.Trova<RadioButton>(form, "radioButtonCartella").Checked = true;
+            Aiuto.Trova<TextBox>(form, "textBoxFileCartella").Text = Directory.CreateDirectory(Path.Combine(cartella, "vuota")).FullName;
+            Aiuto.Clic(form, "linkLabelAggiornaPreview");
+            Assert.Null(anteprima.Image);
+            Aiuto.Trova<RadioButton>(form, "radioButtonFileSingolo").Checked = true;
             Aiuto.Trova<TextBox>(form, "textBoxFileCartella").Text = Path.Combine(sorgenti, "anim.gif");
             Aiuto.Nome("Firma");
             Aiuto.Clic(form, "linkLabelAddWatermark");
@@ -59,7 +66,6 @@ namespace AddWatermark.Tests
             Aiuto.Trova<TextBox>(ApplicationToken.WatermarkControl, "textBoxPercentuale").Text = "20";
             Aiuto.Trova<TextBox>(ApplicationToken.WatermarkControl, "textBoxOpacita").Text = "100";
             Aiuto.Clic(form, "linkLabelAggiornaPreview");
-            PictureBox anteprima = Aiuto.Trova<PictureBox>(form, "pictureBoxPreview");
             Assert.True(((Bitmap)anteprima.Image).GetPixel(20, 10).GetBrightness() < 0.2);
             Assert.Equal(new Size(200, 100), anteprima.Image.Size);
 

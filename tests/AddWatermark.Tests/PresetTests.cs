@@ -25,7 +25,9 @@ namespace AddWatermark.Tests
         {
             Aiuto.NuovaCartella();
             Config config = new Config();
-            config.ListaPreset.Add(new Preset { Nome = "Primo" });
+            Preset primo = new Preset { Nome = "Primo" };
+            primo.ListaOperazioni.Add(new JPG { Nome = "Qualita", Numero = 1, QualitaImgDest = 90 });
+            config.ListaPreset.Add(primo);
             config.ListaPreset.Add(new Preset { Nome = "Secondo" });
             config.Save("AddWatermark.cfg");
             FormMain form = Aiuto.ApriForm();
@@ -34,6 +36,8 @@ namespace AddWatermark.Tests
             Assert.Equal(new[] { "Secondo" }, NomiSalvati());
             form.Close();
             Assert.Equal(new[] { "Secondo" }, NomiSalvati());
+            // The deleted preset's step, still in the editor, does not pass to the one shown now.
+            Assert.Empty(Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single().ListaOperazioni);
 
             form = Aiuto.ApriForm();
             Aiuto.Clic(form, "linkLabelEliminaPreset");
@@ -57,6 +61,12 @@ namespace AddWatermark.Tests
             Assert.Equal("Nuovo", ((Preset)Aiuto.Trova<ComboBox>(form, "comboBoxPresets").SelectedItem).Nome);
             Preset salvato = Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single();
             Assert.Equal("Qualita", salvato.ListaOperazioni.OfType<JPG>().Single().Nome);
+            // A new preset does not take the step left in the editor by the one shown before.
+            Aiuto.Clic(form, "linkLabelNuovoPreset");
+            Aiuto.Trova<TextBox>(form, "textBoxNome").Text = "Altro";
+            Aiuto.Clic(form, "buttonSalva");
+            Aiuto.Clic(form, "buttonSalva");
+            Assert.Empty(Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single(p => p.Nome == "Altro").ListaOperazioni);
             form.Dispose();
         }
 
@@ -72,6 +82,9 @@ namespace AddWatermark.Tests
             Aiuto.Clic(form, "linkLabelAggiornaPreview");
             Assert.Equal(new Size(60, 30), Aiuto.Trova<PictureBox>(form, "pictureBoxPreview").Image.Size);
             Assert.NotNull(ApplicationToken.PresetSelected.ListaOperazioni);
+            // A second save, with no step selected, adds no step.
+            Aiuto.Clic(form, "buttonSalva");
+            Assert.Empty(ApplicationToken.PresetSelected.ListaOperazioni);
             Aiuto.Nome("Firma");
             Aiuto.Clic(form, "linkLabelAddWatermark");
             Assert.Equal(1, Aiuto.Trova<DataGridView>(form, "dataGridViewOperazioni").Rows.Count);
@@ -122,8 +135,13 @@ namespace AddWatermark.Tests
             Assert.Equal(new[] { "A", "B" }, griglia.Rows.Cast<DataGridViewRow>().Select(r => ((Operazione)r.DataBoundItem).Nome));
             Seleziona(griglia, 1);
             Aiuto.Clic(form, "buttonElimina");
-            form.Close();
+            Aiuto.Clic(form, "buttonSalva");
             Assert.Equal("A", Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single().ListaOperazioni.Single().Nome);
+            // Once the last step is deleted, its editor no longer turns into a step on saving.
+            Seleziona(griglia, 0);
+            Aiuto.Clic(form, "buttonElimina");
+            form.Close();
+            Assert.Empty(Config.LoadFromFile("AddWatermark.cfg").ListaPreset.Single().ListaOperazioni);
         }
 
         [Fact]
