@@ -17,12 +17,13 @@ namespace AddWatermark
         }
         public static Config LoadFromFile(string strFile)
         {
-            // Throws if the file is missing; the stream stays open if the XML is invalid.
-            System.IO.FileStream f = new System.IO.FileStream(strFile, System.IO.FileMode.Open);
-            XmlSerializer s = new XmlSerializer(typeof(Config));
-            Config output = (Config)s.Deserialize(f);
-            f.Close();
-            return output;
+            // Throws if the file is missing or the XML is invalid; the stream is closed either way.
+            using (System.IO.FileStream f = new System.IO.FileStream(strFile, System.IO.FileMode.Open))
+            {
+                XmlSerializer s = new XmlSerializer(typeof(Config));
+                Config output = (Config)s.Deserialize(f);
+                return output;
+            }
         }
     }
 }
