@@ -12,7 +12,7 @@ namespace AddWatermark
     {
         private System.ComponentModel.IContainer components;
         private Label labelValoreAttuale;
-        private TextBox textBoxVuovoValore;
+        private TextBox textBoxNuovoValore;
         private Button buttonOk;
         private Button buttonAnnulla;
 
@@ -20,11 +20,11 @@ namespace AddWatermark
         {
             get
             {
-                return this.textBoxVuovoValore.Text;
+                return this.textBoxNuovoValore.Text;
             }
             set
             {
-                this.textBoxVuovoValore.Text = value;
+                this.textBoxNuovoValore.Text = value;
             }
         }
 
@@ -67,7 +67,7 @@ namespace AddWatermark
         private void InitializeComponent()
         {
             this.labelValoreAttuale = new System.Windows.Forms.Label();
-            this.textBoxVuovoValore = new System.Windows.Forms.TextBox();
+            this.textBoxNuovoValore = new System.Windows.Forms.TextBox();
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonAnnulla = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -81,12 +81,12 @@ namespace AddWatermark
             this.labelValoreAttuale.TabIndex = 0;
             this.labelValoreAttuale.Text = "Valore attuale: 100";
             // 
-            // textBoxVuovoValore
+            // textBoxNuovoValore
             // 
-            this.textBoxVuovoValore.Location = new System.Drawing.Point(4, 16);
-            this.textBoxVuovoValore.Name = "textBoxVuovoValore";
-            this.textBoxVuovoValore.Size = new System.Drawing.Size(247, 20);
-            this.textBoxVuovoValore.TabIndex = 1;
+            this.textBoxNuovoValore.Location = new System.Drawing.Point(4, 16);
+            this.textBoxNuovoValore.Name = "textBoxNuovoValore";
+            this.textBoxNuovoValore.Size = new System.Drawing.Size(247, 20);
+            this.textBoxNuovoValore.TabIndex = 1;
             // 
             // buttonOk
             // 
@@ -119,7 +119,7 @@ namespace AddWatermark
             this.ControlBox = false;
             this.Controls.Add(this.buttonAnnulla);
             this.Controls.Add(this.buttonOk);
-            this.Controls.Add(this.textBoxVuovoValore);
+            this.Controls.Add(this.textBoxNuovoValore);
             this.Controls.Add(this.labelValoreAttuale);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "InputBox";
