@@ -168,7 +168,7 @@ namespace AddWatermark
             preset.Nome = textBoxNome.Text;
             if (radioButtonCartella.Checked)
             {
-                preset.TipoSorgente = EnumSorgente.Cartella; ;
+                preset.TipoSorgente = EnumSorgente.Cartella;
             }
             if (radioButtonFileSingolo.Checked)
             {

@@ -145,7 +145,6 @@ namespace AddWatermark
         public void Esegui()
         {
             List<string> elencoFileJpg = new List<string>();
-            List<string> elencoFileWtm = new List<string>();
             string pathOut;
             ElaborationImage imgInput = null;
             elencoFileJpg = RecuperoFileSorgenti();

@@ -284,7 +284,7 @@ namespace AddWatermark
             {
                 // Example: Opacita 50 gives 0.5. At 100 or more, the logo is drawn unchanged.
                 float opacity = (float)this.Opacita / 100;
-                wtmInUso = (Image)this.ChangeOpacity(wtmInUso, opacity);
+                wtmInUso = this.ChangeOpacity(wtmInUso, opacity);
             }
 
             // No Graphics can be made on an indexed image (GIF, palette PNG or BMP): the logo is

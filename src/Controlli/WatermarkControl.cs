@@ -156,7 +156,6 @@ namespace AddWatermark.Controlli
 			// The radio buttons share one group box, so at most one is checked and only that one
 			// sets Posizione. If none is checked, the incoming value stays.
 			if (this.radioButtonPosMdCx.Checked) watermark.Posizione = EnumPosition.CentraleCentrale;
-			if (this.radioButtonPosMdCx.Checked) watermark.Posizione = EnumPosition.CentraleCentrale;
 			if (this.radioButtonPosMdRx.Checked) watermark.Posizione = EnumPosition.CentraleDestra;
 			if (this.radioButtonPosMdLx.Checked) watermark.Posizione = EnumPosition.CentraleSinistra;
 			if (this.radioButtonPosDwnCx.Checked) watermark.Posizione = EnumPosition.InferioreCentrale;
