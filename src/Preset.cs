@@ -53,29 +53,29 @@ namespace AddWatermark
         /// </summary>
         public List<string> RecuperoFileSorgenti()
         {
-            List<string> elencoFileJpg = new List<string>();
+            List<string> elencoFileSorgenti = new List<string>();
             if (this.TipoSorgente == EnumSorgente.File)
             {
-                elencoFileJpg.Add(this.Sorgente);
+                elencoFileSorgenti.Add(this.Sorgente);
             }
             else
             {
                 // Process the list of files found in the directory.
                 string[] fileEntriesBmp = Directory.GetFiles(this.Sorgente, "*.bmp");
-                elencoFileJpg.AddRange(fileEntriesBmp);
+                elencoFileSorgenti.AddRange(fileEntriesBmp);
                 string[] fileEntriesJpg = Directory.GetFiles(this.Sorgente, "*.jpg");
-                elencoFileJpg.AddRange(fileEntriesJpg);
+                elencoFileSorgenti.AddRange(fileEntriesJpg);
                 string[] fileEntriesGif = Directory.GetFiles(this.Sorgente, "*.gif");
-                elencoFileJpg.AddRange(fileEntriesGif);
+                elencoFileSorgenti.AddRange(fileEntriesGif);
                 string[] fileEntriesPng = Directory.GetFiles(this.Sorgente, "*.png");
-                elencoFileJpg.AddRange(fileEntriesPng);
+                elencoFileSorgenti.AddRange(fileEntriesPng);
                 // A three-letter pattern also matches longer extensions that start with it, so
                 // .tiff files are picked up too.
                 string[] fileEntriesTif = Directory.GetFiles(this.Sorgente, "*.tif");
-                elencoFileJpg.AddRange(fileEntriesTif);
+                elencoFileSorgenti.AddRange(fileEntriesTif);
             }
 
-            return elencoFileJpg;
+            return elencoFileSorgenti;
         }
 
         /// <summary>
@@ -144,12 +144,12 @@ namespace AddWatermark
 
         public void Esegui()
         {
-            List<string> elencoFileJpg = new List<string>();
+            List<string> elencoFileSorgenti = new List<string>();
             string pathOut;
             ElaborationImage imgInput = null;
-            elencoFileJpg = RecuperoFileSorgenti();
+            elencoFileSorgenti = RecuperoFileSorgenti();
             List<Operazione> lstOpOrd = ListaOperazioni.OrderBy(op => op.Numero).ToList();
-            foreach (var file in elencoFileJpg)
+            foreach (var file in elencoFileSorgenti)
             {
                 // Name = destination folder + source name without extension + suffix + extension.
                 // Example: "C:\out", "foto.png", suffix "_w", JPEG codec gives
